@@ -23,7 +23,7 @@ public class SF_oS_MOTION_VendorIN_1Byte
     [__FieldAttribute(FieldType.VAR, 0, 0, 0, false)]
     public int FirstCall;
     [__FieldAttribute(FieldType.VAR_FB_INSTANCE, 500, 192, 0, false)]
-    public SF_oS_PROFILE_IN_1Byte SF_oS_PROFILE_IN_1Byte_1;
+    public SF_oS_PROFILE_IN_1Byte SF_oS_PROFILE_IN_1Byte_1 = new SF_oS_PROFILE_IN_1Byte();
 
     // END FB VARIABLES
 
